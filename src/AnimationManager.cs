@@ -14,21 +14,19 @@ public class AnimationManager : MonoBehaviour {
     }
 
     void  Update (){
-      // motionH holds the vertical axis (forward/back) and motionV the horizontal axis (turn); the
-      // names are swapped relative to the axes they read.
-      var motionH = Input.GetAxis("Vertical") * speed;
-      var motionV = Input.GetAxis("Horizontal") * rotationSpeed;
+      var motionV = Input.GetAxis("Vertical") * speed;
+      var motionH = Input.GetAxis("Horizontal") * rotationSpeed;
       var animation = GetComponent<Animation>();
       //  update animation
-      if (motionH > 0.0f)
+      if (motionV > 0.0f)
         animation.Play("WalkForward");
-      else if (motionH < 0.0f)
+      else if (motionV < 0.0f)
         animation.Play("WalkBackward");
       else 
         animation.Play("Idle");
 
       //  translate input into movement forward and backward
-      transform.Translate(0, 0, motionH);
-      transform.Rotate(0, motionV, 0);
+      transform.Translate(0, 0, motionV);
+      transform.Rotate(0, motionH, 0);
     }
 }
