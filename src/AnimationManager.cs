@@ -10,7 +10,6 @@ public class AnimationManager : MonoBehaviour {
     public string currentAnimation = string.Empty;
     void  Start (){
       GetComponent<Animation>().Stop();
-      return;
     }
 
     void  Update (){
